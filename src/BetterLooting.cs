@@ -8,6 +8,7 @@ namespace BetterLooting
 {
     partial class BetterLootingModel : DefaultBattleRewardModel
     {
+        private Random rnd;
         /// <summary>
         /// Each model instance keeps its own Random, so all looting calls through one instance
         /// share a single seeded sequence instead of reseeding per call.
