@@ -32,8 +32,7 @@ namespace BetterLooting
             }
             if (list.Count > 0)
             {
-                int num = rnd.Next(list.Count);
-                return new EquipmentElement(list[num], null);
+                return new EquipmentElement(list[rnd.Next(list.Count)], null);
             }
             // An empty candidate list means this equipment set yields nothing; another set is not
             // tried.
