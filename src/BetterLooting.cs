@@ -20,19 +20,19 @@ namespace BetterLooting
         public override EquipmentElement GetLootedItemFromTroop(CharacterObject character, float targetValue)
         {
             Equipment randomBattleEquipment = character.AllEquipments.GetRandomElement();
-            List<ItemObject> list = new List<ItemObject>();
+            List<ItemObject> candidates = new List<ItemObject>();
             // Slots 0 through 11 are scanned; only items not flagged NotMerchandise count as loot
             // candidates.
             for (int i = 0; i < 12; i++)
             {
                 if (randomBattleEquipment[i].Item != null && !randomBattleEquipment[i].Item.NotMerchandise)
                 {
-                    list.Add(randomBattleEquipment[i].Item);
+                    candidates.Add(randomBattleEquipment[i].Item);
                 }
             }
-            if (list.Count > 0)
+            if (candidates.Count > 0)
             {
-                return new EquipmentElement(list[rnd.Next(list.Count)], null);
+                return new EquipmentElement(candidates[rnd.Next(candidates.Count)], null);
             }
             // An empty candidate list means this equipment set yields nothing; another set is not
             // tried.
